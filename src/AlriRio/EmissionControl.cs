@@ -2,6 +2,9 @@ using UnityEngine;
 
 public partial class EmissionControl : MonoBehaviour
 {
+    public ParticleSystem ps;
+    float frameCount;
+
     void Update()
     {
         frameCount += 0.48333333333f;

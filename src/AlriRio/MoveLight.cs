@@ -2,6 +2,8 @@ using UnityEngine;
 
 public partial class MoveLight : MonoBehaviour
 {
+    bool elore;
+
     public MoveLight()
     {
         elore = true;

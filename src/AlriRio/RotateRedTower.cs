@@ -2,6 +2,8 @@ using UnityEngine;
 
 public partial class RotateRedTower : MonoBehaviour
 {
+    public Transform geci;
+
     void Update()
     {
         //létrehozunk egy Vector3 változót, majd átadjuk a Rotate függvénynek. 
